@@ -1,0 +1,71 @@
+using System.Text;
+using System.Xml.Linq;
+using Telbeto.PaymentSystem.Sdk;
+
+namespace Telbeto.PaymentSystem.KuveytTurk;
+
+public class KuveytTurkSystemClient : ISystemClient<XDocument>
+{
+    #region Properties
+    private readonly HttpClient _httpClient;
+    #endregion
+
+    #region Ctor
+    public KuveytTurkSystemClient(HttpClient httpClient)
+    {
+        _httpClient = httpClient;
+    }
+    #endregion
+
+    #region Methods
+    private static StringContent ConvertHttpContent(XDocument req)
+    {
+        var serializedReq = "";
+
+        using (StringWriter stringWriter = new StringWriter())
+        {
+            req.Save(stringWriter);
+            serializedReq = stringWriter.ToString();
+        }
+
+        var reqContent = new StringContent(serializedReq, Encoding.UTF8, "application/x-www-form-urlencoded");
+        return reqContent;
+    }
+
+    public async Task<ExecuteResponse> ExecuteAsync(string resourceUri, XDocument req)
+    {
+        return await ExecuteAsync(resourceUri, req, null);
+    }
+
+    /// <summary>
+    /// Non-success status codes come back in the result rather than throwing; only transport
+    /// failures throw.
+    /// </summary>
+    public async Task<ExecuteResponse> ExecuteAsync(string resourceUri, XDocument req, Dictionary<string, string>? additionalHeaders)
+    {
+        if (additionalHeaders != null)
+        {
+            foreach (var header in additionalHeaders)
+            {
+                // These go on the client's default headers, so they stay on every later request
+                // sent through this HttpClient instance.
+                _httpClient.DefaultRequestHeaders.TryAddWithoutValidation(header.Key, header.Value);
+            }
+        }
+
+        // Elapsed covers only the POST call; turning the body into a string happens outside the
+        // timing.
+        var (elapsed, response) = await StopwatchUtility.ElapsedAsync(async () => await _httpClient.PostAsync(resourceUri, ConvertHttpContent(req)));
+
+        var content = await response.Content.ReadAsStringAsync();
+
+        return new ExecuteResponse
+        {
+            ResponseContent = content,
+            StatusCode = (int)response.StatusCode,
+            IsSuccessStatusCode = response.IsSuccessStatusCode,
+            Elapsed = elapsed
+        };
+    }
+    #endregion
+}
