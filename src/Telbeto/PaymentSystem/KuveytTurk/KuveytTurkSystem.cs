@@ -15,13 +15,13 @@ using Telbeto.PaymentSystem.Sdk;
 using Telbeto.PaymentSystem.Sdk.Module;
 using Telbeto.PaymentSystem.Sdk.Types.OrderCheck;
 using Telbeto.PaymentSystem.Sdk.Types.Order;
-using Telbeto.PaymentSystem.Sdk.Types.Provision;
 using Telbeto.PaymentSystem.Sdk.Types.ReversePayment;
 using Telbeto.Utility.Misc;
 using Telbeto.Utility.Security;
 using Telbeto.Utility.Url;
 using Telbeto.Utility.Xml;
 using XmlSerialize = Telbeto.Utility.Xml.XmlSerialize;
+using OrderRequest = Telbeto.PaymentSystem.Sdk.Types.Order.OrderRequest;
 
 namespace Telbeto.PaymentSystem.KuveytTurk
 {

@@ -1,0 +1,5 @@
+namespace Telbeto.PaymentSystem.Sdk.Module;
+
+public interface ICardProvisioningModule
+{
+}

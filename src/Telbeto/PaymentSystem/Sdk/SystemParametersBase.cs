@@ -1,0 +1,5 @@
+namespace Telbeto.PaymentSystem.Sdk;
+
+public abstract class SystemParametersBase
+{
+}

@@ -1,0 +1,7 @@
+namespace Telbeto.PaymentSystem.Sdk.Types.Order;
+
+public enum OrderChargeType
+{
+    Direct,
+    Provision
+}

@@ -1,0 +1,7 @@
+namespace Telbeto.PaymentSystem.Sdk.Types.OrderCheck;
+
+public enum ResultType
+{
+    NoAction,
+    Error
+}

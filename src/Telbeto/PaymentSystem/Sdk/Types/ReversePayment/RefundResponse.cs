@@ -1,0 +1,8 @@
+namespace Telbeto.PaymentSystem.Sdk.Types.ReversePayment;
+
+public class RefundResponse
+{
+    public bool Success { get; set; }
+    public Dictionary<string, string> ResponseAsDictionary { get; set; }
+    public SystemError Error { get; set; }
+}
