@@ -19,9 +19,7 @@ public static class CreditCardUtility
         {
             return "Visa";
         }
-        int prefix2 = cardNumber.Length >= 2 && int.TryParse(cardNumber[..2], out var two) ? two : 0;
-        int prefix4 = cardNumber.Length >= 4 && int.TryParse(cardNumber[..4], out var four) ? four : 0;
-        if (prefix2 is >= 51 and <= 55 || prefix4 is >= 2221 and <= 2720)
+        if (cardNumber.Length >= 4 && int.TryParse(cardNumber[..4], out var prefix) && prefix is >= 5100 and <= 5599 or >= 2221 and <= 2720)
         {
             return "MasterCard";
         }
