@@ -16,7 +16,8 @@ public sealed class BankFixture : IAsyncLifetime
     private Process _bank;
     private ServiceProvider _services;
 
-    public KuveytTurkSystemParameters Parameters { get; private set; }
+    private JsonElement _settings;
+    private string _url;
 
     public async Task InitializeAsync()
     {
@@ -26,20 +27,9 @@ public sealed class BankFixture : IAsyncLifetime
             root = Path.GetDirectoryName(root);
         }
         var bankFolder = Path.Combine(root, "stubs", "KuveytTurkBank");
-        var settings = JsonDocument.Parse(File.ReadAllText(Path.Combine(bankFolder, "appsettings.json"))).RootElement.GetProperty("Bank");
-        int port = settings.GetProperty("Port").GetInt32();
-        var url = $"https://127.0.0.1:{port}";
-        Parameters = new KuveytTurkSystemParameters
-        {
-            Host = url + "/Home/PayGate",
-            SecurePaymentURL = url + "/Home/ThreeDModelPayGate",
-            SecurePaymentProvisionURL = url + "/Home/ThreeDModelProvisionGate",
-            VPosWebServiceEndpoint = url + "/VirtualPosService.svc/Basic",
-            MerchantId = settings.GetProperty("MerchantId").GetString(),
-            CustomerId = settings.GetProperty("CustomerId").GetString(),
-            UserName = settings.GetProperty("UserName").GetString(),
-            Password = settings.GetProperty("Password").GetString()
-        };
+        _settings = JsonDocument.Parse(File.ReadAllText(Path.Combine(bankFolder, "appsettings.json"))).RootElement.GetProperty("Bank");
+        int port = _settings.GetProperty("Port").GetInt32();
+        _url = $"https://127.0.0.1:{port}";
 
         var configuration = typeof(BankFixture).Assembly.GetCustomAttribute<AssemblyConfigurationAttribute>().Configuration;
         _bank = Process.Start(new ProcessStartInfo("dotnet", ["run", "--no-build", "-c", configuration, "--project", bankFolder]));
@@ -60,6 +50,21 @@ public sealed class BankFixture : IAsyncLifetime
 
         _services = new ServiceCollection().AddKuveytTurkSystem().BuildServiceProvider();
     }
+
+    /// <summary>
+    /// A new copy of the stand-in merchant's parameters, all four URLs pointing at the stand-in.
+    /// </summary>
+    public KuveytTurkSystemParameters Parameters() => new()
+    {
+        Host = _url + "/Home/PayGate",
+        SecurePaymentURL = _url + "/Home/ThreeDModelPayGate",
+        SecurePaymentProvisionURL = _url + "/Home/ThreeDModelProvisionGate",
+        VPosWebServiceEndpoint = _url + "/VirtualPosService.svc/Basic",
+        MerchantId = _settings.GetProperty("MerchantId").GetString(),
+        CustomerId = _settings.GetProperty("CustomerId").GetString(),
+        UserName = _settings.GetProperty("UserName").GetString(),
+        Password = _settings.GetProperty("Password").GetString()
+    };
 
     /// <summary>
     /// The SystemBase registered under the definition's key, in a new scope, given these parameters.

@@ -1,5 +1,4 @@
 using HtmlAgilityPack;
-using Telbeto.PaymentSystem.KuveytTurk;
 using Telbeto.PaymentSystem.Sdk;
 using Telbeto.PaymentSystem.Sdk.Module;
 using Telbeto.PaymentSystem.Sdk.Types;
@@ -17,7 +16,7 @@ public class JobTests(BankFixture bank)
 {
     private static readonly Currency TurkishLira = new() { Number = 949 };
 
-    private SystemBase System => bank.CreateSystem(bank.Parameters);
+    private SystemBase System => bank.CreateSystem(bank.Parameters());
 
     private static OrderRequest Order(decimal amount) => new()
     {
@@ -122,17 +121,9 @@ public class JobTests(BankFixture bank)
     [Fact]
     public async Task Wrong_password_is_refused_with_the_banks_code()
     {
-        var parameters = bank.Parameters;
-        var system = bank.CreateSystem(new KuveytTurkSystemParameters
-        {
-            Host = parameters.Host,
-            SecurePaymentURL = parameters.SecurePaymentURL,
-            VPosWebServiceEndpoint = parameters.VPosWebServiceEndpoint,
-            MerchantId = parameters.MerchantId,
-            CustomerId = parameters.CustomerId,
-            UserName = parameters.UserName,
-            Password = "wrong"
-        });
+        var parameters = bank.Parameters();
+        parameters.Password = "wrong";
+        var system = bank.CreateSystem(parameters);
 
         var payment = await ((ICardPaymentModule)system).PayAsync(Order(10m));
         var form = await ((I3dSecureCardModule)system).Create3dPaymentAsync(Order(10m));
@@ -189,14 +180,9 @@ public class JobTests(BankFixture bank)
     [Fact]
     public async Task Inquiry_with_a_non_numeric_merchant_id_gives_the_query_error()
     {
-        var system = bank.CreateSystem(new KuveytTurkSystemParameters
-        {
-            VPosWebServiceEndpoint = bank.Parameters.VPosWebServiceEndpoint,
-            MerchantId = "merchant",
-            CustomerId = bank.Parameters.CustomerId,
-            UserName = bank.Parameters.UserName,
-            Password = bank.Parameters.Password
-        });
+        var parameters = bank.Parameters();
+        parameters.MerchantId = "merchant";
+        var system = bank.CreateSystem(parameters);
 
         var result = await ((ITransactionInquiryModule)system).InquiryOrderAsync(new OrderStatusQuery { OrderId = "1" });
 
