@@ -166,7 +166,7 @@ sealed class Bank(Merchant merchant)
                 refusal = "MDError";
             }
         }
-        return refusal == null ? Approve(merchantOrderId, amount, "Sale") : Xml(Transaction("VPosTransactionResponseContract", refusal, "The request is refused: " + refusal, merchantOrderId));
+        return refusal == null ? Approve(merchantOrderId, amount, "Sale") : Refused(refusal, "The request is refused: " + refusal, merchantOrderId);
     }
 
     /// <summary>
@@ -180,14 +180,17 @@ sealed class Bank(Merchant merchant)
         {
             refusal = "TransactionTypeError";
         }
-        return refusal == null ? Approve(merchantOrderId, amount, transactionType) : Xml(Transaction("VPosTransactionResponseContract", refusal, "The request is refused: " + refusal, merchantOrderId));
+        return refusal == null ? Approve(merchantOrderId, amount, transactionType) : Refused(refusal, "The request is refused: " + refusal, merchantOrderId);
     }
+
+    static IResult Refused(string code, string message, string merchantOrderId) =>
+        Xml(Transaction("VPosTransactionResponseContract", code, message, merchantOrderId));
 
     IResult Approve(string merchantOrderId, string amount, string transactionType)
     {
         if (!long.TryParse(amount, NumberStyles.None, CultureInfo.InvariantCulture, out var minorUnits) || minorUnits == 0)
         {
-            return Xml(Transaction("VPosTransactionResponseContract", "AmountError", "The amount is not valid", merchantOrderId));
+            return Refused("AmountError", "The amount is not valid", merchantOrderId);
         }
         var order = Record(merchantOrderId, minorUnits / 100m, transactionType);
         return Xml(Transaction("VPosTransactionResponseContract", "00", "Approved", merchantOrderId, order));

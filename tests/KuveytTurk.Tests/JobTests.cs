@@ -33,6 +33,9 @@ public class JobTests(BankFixture bank)
     private static List<PaymentValue> PaymentValues(OrderResponse payment) =>
         payment.ResponseAsDictionary.Select(x => new PaymentValue { Name = x.Key, Value = x.Value }).ToList();
 
+    private static VoidRequest VoidOf(OrderRequest order, OrderResponse payment) =>
+        new() { OrderId = order.OrderId, Currency = TurkishLira, PaymentValues = PaymentValues(payment) };
+
     private async Task<OrderResponse> PayAsync(OrderRequest order)
     {
         var payment = await ((ICardPaymentModule)System).PayAsync(order);
@@ -89,7 +92,7 @@ public class JobTests(BankFixture bank)
         var order = Order(40m);
         var payment = await PayAsync(order);
 
-        var result = await ((IReversePaymentModule)System).VoidAsync(new VoidRequest { OrderId = order.OrderId, Currency = TurkishLira, PaymentValues = PaymentValues(payment) });
+        var result = await ((IReversePaymentModule)System).VoidAsync(VoidOf(order, payment));
 
         Assert.True(result.Success, result.Error?.Message);
         Assert.Equal("00", result.ResponseAsDictionary["ResponseModelBaseOfVPosTransactionResponseContract.Value.ResponseCode"]);
@@ -170,7 +173,7 @@ public class JobTests(BankFixture bank)
     {
         var order = Order(35m);
         var payment = await PayAsync(order);
-        Assert.True((await ((IReversePaymentModule)System).VoidAsync(new VoidRequest { OrderId = order.OrderId, Currency = TurkishLira, PaymentValues = PaymentValues(payment) })).Success);
+        Assert.True((await ((IReversePaymentModule)System).VoidAsync(VoidOf(order, payment))).Success);
 
         var result = await ((ITransactionInquiryModule)System).InquiryOrderAsync(new OrderStatusQuery { OrderId = order.OrderId });
 
