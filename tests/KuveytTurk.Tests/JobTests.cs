@@ -36,6 +36,9 @@ public class JobTests(BankFixture bank)
     private static VoidRequest VoidOf(OrderRequest order, OrderResponse payment) =>
         new() { OrderId = order.OrderId, Currency = TurkishLira, PaymentValues = PaymentValues(payment) };
 
+    private static RefundRequest RefundOf(OrderRequest order, OrderResponse payment, decimal amount) =>
+        new() { OrderId = order.OrderId, Amount = amount, Currency = TurkishLira, PaymentValues = PaymentValues(payment) };
+
     private async Task<OrderResponse> PayAsync(OrderRequest order)
     {
         var payment = await ((ICardPaymentModule)System).PayAsync(order);
@@ -104,7 +107,7 @@ public class JobTests(BankFixture bank)
         var order = Order(100m);
         var payment = await PayAsync(order);
 
-        var result = await ((IReversePaymentModule)System).RefundAsync(new RefundRequest { OrderId = order.OrderId, Amount = 40m, Currency = TurkishLira, PaymentValues = PaymentValues(payment) });
+        var result = await ((IReversePaymentModule)System).RefundAsync(RefundOf(order, payment, 40m));
 
         Assert.True(result.Success, result.Error?.Message);
     }
@@ -159,10 +162,9 @@ public class JobTests(BankFixture bank)
         var order = Order(100m);
         var payment = await PayAsync(order);
         var module = (IReversePaymentModule)System;
-        RefundRequest Refund(decimal amount) => new() { OrderId = order.OrderId, Amount = amount, Currency = TurkishLira, PaymentValues = PaymentValues(payment) };
 
-        Assert.True((await module.RefundAsync(Refund(60m))).Success);
-        var result = await module.RefundAsync(Refund(50m));
+        Assert.True((await module.RefundAsync(RefundOf(order, payment, 60m))).Success);
+        var result = await module.RefundAsync(RefundOf(order, payment, 50m));
 
         Assert.False(result.Success);
         Assert.Equal("AmountError", result.Error.Code);
