@@ -27,14 +27,18 @@ app.Run();
 sealed record Merchant(string MerchantId, string UserName, string Password)
 {
     /// <summary>
-    /// Null when the message is this merchant's and its hash is over MerchantId + signed + UserName
-    /// + HashPassword; else the refusal's code. The message's UserName is never trusted.
+    /// Null when the message is from this merchant's user and its hash is over MerchantId + signed + UserName
+    /// + HashPassword; else the refusal's code.
     /// </summary>
-    public string Refusal(string merchantId, string hashData, string signed)
+    public string Refusal(string merchantId, string userName, string hashData, string signed)
     {
         if (merchantId != MerchantId)
         {
             return "MerchantIdError";
+        }
+        if (userName != UserName)
+        {
+            return "UserNameError";
         }
         return hashData == Bank.Sha1Base64(MerchantId + signed + UserName + Bank.Sha1Base64(Password)) ? null : "HashDataError";
     }
@@ -64,13 +68,9 @@ sealed class Bank(Merchant merchant)
     public static string Sha1Base64(string text) => Convert.ToBase64String(SHA1.HashData(Encoding.UTF8.GetBytes(text)));
 
     /// <summary>
-    /// The body is read as a string: the plug-in's XML declaration says utf-16 while the bytes are UTF-8.
+    /// The body's bytes are read in the encoding that its XML declaration names.
     /// </summary>
-    public static async Task<XElement> ReadXml(HttpRequest request)
-    {
-        using var reader = new StreamReader(request.Body, Encoding.UTF8);
-        return XElement.Parse(await reader.ReadToEndAsync());
-    }
+    public static Task<XElement> ReadXml(HttpRequest request) => XElement.LoadAsync(request.Body, LoadOptions.None, CancellationToken.None);
 
     static XElement Child(XElement parent, string name) => parent?.Elements().FirstOrDefault(x => x.Name.LocalName == name);
 
@@ -135,7 +135,7 @@ sealed class Bank(Merchant merchant)
     public IResult ThreeDModelPayGate(XElement message)
     {
         string merchantOrderId = Text(message, "MerchantOrderId"), amount = Text(message, "Amount"), okUrl = Text(message, "OkUrl");
-        var refusal = merchant.Refusal(Text(message, "MerchantId"), Text(message, "HashData"), merchantOrderId + amount + okUrl + Text(message, "FailUrl"));
+        var refusal = merchant.Refusal(Text(message, "MerchantId"), Text(message, "UserName"), Text(message, "HashData"), merchantOrderId + amount + okUrl + Text(message, "FailUrl"));
         if (refusal != null)
         {
             return Html(Input("ResponseCode", refusal) + Input("ResponseMessage", "The request is refused: " + refusal));
@@ -158,7 +158,7 @@ sealed class Bank(Merchant merchant)
     {
         string merchantOrderId = Text(message, "MerchantOrderId"), amount = Text(message, "Amount");
         var md = Child(message, "KuveytTurkVPosAdditionalData")?.Elements().FirstOrDefault(x => Text(x, "Key") == "MD");
-        var refusal = merchant.Refusal(Text(message, "MerchantId"), Text(message, "HashData"), merchantOrderId + amount);
+        var refusal = merchant.Refusal(Text(message, "MerchantId"), Text(message, "UserName"), Text(message, "HashData"), merchantOrderId + amount);
         lock (sync)
         {
             if (refusal == null && (md == null || !authenticated.Remove(Text(md, "Data"), out var order) || order != (merchantOrderId, amount)))
@@ -175,7 +175,7 @@ sealed class Bank(Merchant merchant)
     public IResult PayGate(XElement message)
     {
         string merchantOrderId = Text(message, "MerchantOrderId"), amount = Text(message, "Amount"), transactionType = Text(message, "TransactionType");
-        var refusal = merchant.Refusal(Text(message, "MerchantId"), Text(message, "HashData"), merchantOrderId + amount);
+        var refusal = merchant.Refusal(Text(message, "MerchantId"), Text(message, "UserName"), Text(message, "HashData"), merchantOrderId + amount);
         if (refusal == null && transactionType is not ("Sale" or "Provision"))
         {
             refusal = "TransactionTypeError";
@@ -206,7 +206,7 @@ sealed class Bank(Merchant merchant)
         var message = Child(request, "VPosMessage");
         string merchantOrderId = Text(message, "MerchantOrderId");
         _ = decimal.TryParse(Text(message, "Amount"), NumberStyles.Number, CultureInfo.InvariantCulture, out var amount);
-        var refusal = merchant.Refusal(Text(message, "MerchantId"), Text(message, "HashData"), merchantOrderId + MinorUnits(amount));
+        var refusal = merchant.Refusal(Text(message, "MerchantId"), Text(message, "UserName"), Text(message, "HashData"), merchantOrderId + MinorUnits(amount));
         XElement[] result;
         lock (sync)
         {

@@ -18,11 +18,19 @@ public class KuveytTurkSystemClient : ISystemClient<XDocument>
     #endregion
 
     #region Methods
+    /// <summary>
+    /// Makes the XML declaration name UTF-8, the encoding in which the body is sent.
+    /// </summary>
+    private sealed class Utf8StringWriter : StringWriter
+    {
+        public override Encoding Encoding => Encoding.UTF8;
+    }
+
     private static StringContent ConvertHttpContent(XDocument req)
     {
         var serializedReq = "";
 
-        using (StringWriter stringWriter = new StringWriter())
+        using (StringWriter stringWriter = new Utf8StringWriter())
         {
             req.Save(stringWriter);
             serializedReq = stringWriter.ToString();
