@@ -284,7 +284,7 @@ namespace Telbeto.PaymentSystem.KuveytTurk
 
             var binding = new BasicHttpBinding(BasicHttpSecurityMode.Transport);
             var endpointAddress = new EndpointAddress(_parameters.VPosWebServiceEndpoint);
-            var client = new VirtualPosServiceClient(binding, endpointAddress);
+            using var client = new VirtualPosServiceClient(binding, endpointAddress);
 
             // These values are read back from the stored response of the original payment, keyed
             // by the contract's property paths.
@@ -341,7 +341,7 @@ namespace Telbeto.PaymentSystem.KuveytTurk
 
             var binding = new BasicHttpBinding(BasicHttpSecurityMode.Transport);
             var endpointAddress = new EndpointAddress(_parameters.VPosWebServiceEndpoint);
-            var client = new VirtualPosServiceClient(binding, endpointAddress);
+            using var client = new VirtualPosServiceClient(binding, endpointAddress);
 
 
             var rrn = model.PaymentValues.FirstOrDefault(x => x.Name == "VPosTransactionResponseContract.RRN")?.Value;
@@ -397,7 +397,7 @@ namespace Telbeto.PaymentSystem.KuveytTurk
 
                 BasicHttpBinding binding = new BasicHttpBinding(BasicHttpSecurityMode.Transport);
                 EndpointAddress endpointAddress = new EndpointAddress(_parameters.VPosWebServiceEndpoint);
-                VirtualPosServiceClient client = new VirtualPosServiceClient(binding, endpointAddress);
+                using VirtualPosServiceClient client = new VirtualPosServiceClient(binding, endpointAddress);
 
                 var result = await client.GetMerchantOrderDetailAsync(new GetMerchantOrderDetailRequest()
                 {
@@ -432,7 +432,7 @@ namespace Telbeto.PaymentSystem.KuveytTurk
             }
             catch (Exception exp)
             {
-                _logger.LogError(exp,"Error in kuveytturk status inquiry. {@model}", query);
+                _logger?.LogError(exp,"Error in kuveytturk status inquiry. {@model}", query);
                 // Any exception, including an int.Parse failure on the merchant or customer id,
                 // becomes a generic query error after it is logged.
                 return OrderStatusResult.ErrorOnQuery;

@@ -51,19 +51,19 @@ public class KuveytTurkSystemClient : ISystemClient<XDocument>
     /// </summary>
     public async Task<ExecuteResponse> ExecuteAsync(string resourceUri, XDocument req, Dictionary<string, string>? additionalHeaders)
     {
+        var request = new HttpRequestMessage(HttpMethod.Post, resourceUri) { Content = ConvertHttpContent(req) };
         if (additionalHeaders != null)
         {
             foreach (var header in additionalHeaders)
             {
-                // These go on the client's default headers, so they stay on every later request
-                // sent through this HttpClient instance.
-                _httpClient.DefaultRequestHeaders.TryAddWithoutValidation(header.Key, header.Value);
+                // These go on this request alone, not on the client's default headers.
+                request.Headers.TryAddWithoutValidation(header.Key, header.Value);
             }
         }
 
         // Elapsed covers only the POST call; turning the body into a string happens outside the
         // timing.
-        var (elapsed, response) = await StopwatchUtility.ElapsedAsync(async () => await _httpClient.PostAsync(resourceUri, ConvertHttpContent(req)));
+        var (elapsed, response) = await StopwatchUtility.ElapsedAsync(async () => await _httpClient.SendAsync(request));
 
         var content = await response.Content.ReadAsStringAsync();
 
