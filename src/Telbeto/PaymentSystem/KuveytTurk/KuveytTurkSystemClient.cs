@@ -18,14 +18,6 @@ public class KuveytTurkSystemClient : ISystemClient<XDocument>
     #endregion
 
     #region Methods
-    /// <summary>
-    /// Makes the XML declaration name UTF-8, the encoding in which the body is sent.
-    /// </summary>
-    private sealed class Utf8StringWriter : StringWriter
-    {
-        public override Encoding Encoding => Encoding.UTF8;
-    }
-
     private static StringContent ConvertHttpContent(XDocument req)
     {
         var serializedReq = "";
@@ -76,4 +68,12 @@ public class KuveytTurkSystemClient : ISystemClient<XDocument>
         };
     }
     #endregion
+
+    /// <summary>
+    /// Makes the XML declaration name UTF-8, the encoding in which the body is sent.
+    /// </summary>
+    private sealed class Utf8StringWriter : StringWriter
+    {
+        public override Encoding Encoding => Encoding.UTF8;
+    }
 }
