@@ -135,11 +135,11 @@ namespace Telbeto.PaymentSystem.KuveytTurk
             }
             // The bank posts the authentication result URL-encoded inside the
             // AuthenticationResponse form field, so it is decoded before it is read as XML.
-            var obj = Telbeto.Utility.Xml.XmlSerialize.Deserialize<VPosTransactionResponseContract>(HttpUtility.UrlDecode(message));
+            var authenticationResponse = XmlSerialize.Deserialize<VPosTransactionResponseContract>(HttpUtility.UrlDecode(message));
             // The order id inside the bank's authentication response must match the order being
             // completed, compared ordinally. This stops a response posted for one order from
             // finishing another. A null deserialization result is rejected here too.
-            if (obj == null || !string.Equals(Convert.ToString(obj.MerchantOrderId), model.OrderId, StringComparison.Ordinal))
+            if (authenticationResponse == null || !string.Equals(authenticationResponse.MerchantOrderId, model.OrderId, StringComparison.Ordinal))
             {
                 return new OrderResponse()
                 {
@@ -169,12 +169,12 @@ namespace Telbeto.PaymentSystem.KuveytTurk
                 new XElement("TransactionType", "Sale"),
                 new XElement("InstallmentCount", "0"),
                 new XElement("Amount", amount),
-                new XElement("MerchantOrderId", obj.MerchantOrderId),
+                new XElement("MerchantOrderId", authenticationResponse.MerchantOrderId),
                 new XElement("TransactionSecurity", "3"),
                 new XElement("KuveytTurkVPosAdditionalData",
                 new XElement("AdditionalData",
                     new XElement("Key", "MD"),
-                    new XElement("Data", obj.MD)))
+                    new XElement("Data", authenticationResponse.MD)))
             ));
 
             var senderResult = await _sender.ExecuteAsync(_parameters.SecurePaymentProvisionURL, document);
@@ -237,7 +237,7 @@ namespace Telbeto.PaymentSystem.KuveytTurk
                 new XElement("CardCVV2", order.CreditCard.Cvv),
                 new XElement("CardHolderName", order.CreditCard.CardHolderName),
                 new XElement("DeviceData", new XElement("ClientIP", order.IP)),
-                new XElement("TransactionType", order.ChargeType == Sdk.Types.Order.OrderChargeType.Direct ? "Sale" : "Provision"),
+                new XElement("TransactionType", order.ChargeType == OrderChargeType.Direct ? "Sale" : "Provision"),
                 new XElement("InstallmentCount", order.Installment.HasValue && order.Installment == 1 ? "0" : order.Installment),
                 new XElement("Amount", amount),
                 new XElement("DisplayAmount", amount),
@@ -246,7 +246,7 @@ namespace Telbeto.PaymentSystem.KuveytTurk
                 new XElement("TransactionSecurity", "1")
             ));
 
-            var senderResult = await this._sender.ExecuteAsync(_parameters.Host, document);
+            var senderResult = await _sender.ExecuteAsync(_parameters.Host, document);
             // On a non-success HTTP status, the raw body is returned without parsing. XML parsing
             // starts only after this check.
             if (!senderResult.IsSuccessStatusCode)
@@ -389,11 +389,11 @@ namespace Telbeto.PaymentSystem.KuveytTurk
             try
             {
 
-                var transactionSecurity = "000";
+                var amount = "000";
                 var hashPassword = CryptoUtility.ComputeSha1AndConvert(new ToBase64Converter(), _parameters.Password);
                 // For status inquiries, the fixed string "000" takes the amount's place in the
                 // hash.
-                var hashData = CryptoUtility.ComputeSha1AndConvert(new ToBase64Converter(), _parameters.MerchantId + query.OrderId + transactionSecurity + _parameters.UserName + hashPassword);
+                var hashData = CryptoUtility.ComputeSha1AndConvert(new ToBase64Converter(), _parameters.MerchantId + query.OrderId + amount + _parameters.UserName + hashPassword);
 
                 BasicHttpBinding binding = new BasicHttpBinding(BasicHttpSecurityMode.Transport);
                 EndpointAddress endpointAddress = new EndpointAddress(_parameters.VPosWebServiceEndpoint);

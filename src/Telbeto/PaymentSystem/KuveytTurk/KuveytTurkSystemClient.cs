@@ -28,8 +28,7 @@ public class KuveytTurkSystemClient : ISystemClient<XDocument>
             serializedReq = stringWriter.ToString();
         }
 
-        var reqContent = new StringContent(serializedReq, Encoding.UTF8, "application/x-www-form-urlencoded");
-        return reqContent;
+        return new StringContent(serializedReq, Encoding.UTF8, "application/x-www-form-urlencoded");
     }
 
     public async Task<ExecuteResponse> ExecuteAsync(string resourceUri, XDocument req)
