@@ -1,6 +1,6 @@
 // The payment gateway that loads this plug-in is not here: this example does its part and no more.
 // It registers the plug-in, resolves the system under its definition's key, hands it the merchant's
-// settings (settings.json) and runs the one job named on the command line, printing its result.
+// settings (settings.json) and runs the one operation named on the command line, printing its result.
 using System.Text.Encodings.Web;
 using System.Text.Json;
 using System.Text.Json.Serialization;

@@ -9,10 +9,10 @@ using Telbeto.PaymentSystem.Sdk.Types.ReversePayment;
 namespace KuveytTurk.Tests;
 
 /// <summary>
-/// One test per job of the system, and the error paths that the jobs rest on, against the stand-in bank.
+/// Each operation of the system, and the error paths that the operations rest on, against the stand-in bank.
 /// </summary>
 [Collection("Bank")]
-public class JobTests(BankFixture bank)
+public class KuveytTurkSystemTests(BankFixture bank)
 {
     private static readonly Currency TurkishLira = new() { Number = 949 };
 
